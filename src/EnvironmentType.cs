@@ -1,0 +1,8 @@
+namespace AutomationMachine.Data {
+    public enum EnvironmentType {
+        Development,
+        Test,
+        Acceptance,
+        Production
+    }
+}
